@@ -3,6 +3,10 @@ using UnityEngine;
 [System.Serializable]
 public partial class key_press : MonoBehaviour
 {
+    public bool press;
+    public RaycastHit Hit;
+    public AudioClip key_sound;
+
     public key_press()
     {
     }

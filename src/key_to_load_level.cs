@@ -3,6 +3,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class key_to_load_level : MonoBehaviour
 {
+    public Touch touch;
+
     public key_to_load_level()
     {
     }

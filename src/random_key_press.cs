@@ -4,6 +4,13 @@ using System.Collections;
 [System.Serializable]
 public partial class random_key_press : MonoBehaviour
 {
+    public float fireRate;
+    public float nextFire;
+    public float fireRate_b;
+    public float nextFire_b;
+    public GameObject[] key_w;
+    public GameObject[] key_b;
+
     public random_key_press()
     {
         fireRate = 2.0f;
