@@ -28,10 +28,10 @@ public partial class key_press : MonoBehaviour
 
     public virtual void OnMouseDown()
     {
-        var m = Camera.main.ScreenPointToRay(Input.mousePosition);
+        var ray = Camera.main.ScreenPointToRay(Input.mousePosition);
         // Only a ray hitting this key's own collider within 10 units presses it; the press check
         // stops a second click from tilting it twice.
-        if (Physics.Raycast(m, out Hit, 10) && (Hit.collider == gameObject.collider) && !press)
+        if (Physics.Raycast(ray, out Hit, 10) && (Hit.collider == gameObject.collider) && !press)
         {
             gameObject.transform.Rotate(4, 0, 0);
             audio.PlayOneShot(key_sound);
